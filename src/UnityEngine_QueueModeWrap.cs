@@ -30,8 +30,7 @@ public class UnityEngine_QueueModeWrap
 		// Fractional numbers are truncated toward zero; a non-numeric argument reads as 0.
 		int arg0 = (int)LuaInterface.LuaDLL.lua_tonumber(L, 1);
 		// The cast accepts any integer, even one matching neither named value.
-		UnityEngine.QueueMode o = (UnityEngine.QueueMode)arg0;
-		LuaInterface.ToLua.Push(L, o);
+		LuaInterface.ToLua.Push(L, (UnityEngine.QueueMode)arg0);
 		return 1;
 	}
 }
